@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 
 namespace AdminCicli
 {
-    static public class Modulo
+    static public partial class Modulo
     {
      
         // Stringhe di connessione
