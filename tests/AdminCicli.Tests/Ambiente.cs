@@ -96,6 +96,26 @@ namespace AdminCicli.Tests
 
     public static class Controlli
     {
+        // La finestra principale aperta sui database di prova
+        public static AdminCicli Apri()
+        {
+            AdminCicli form = new AdminCicli();
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        public static void Seleziona(this AdminCicli form, string cod)
+        {
+            DataGridView lista = form.Trova<DataGridView>("lista_articoli");
+            lista.CurrentCell = lista.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["Cod"].Value == cod).Cells[0];
+        }
+
+        public static string[] Codici(this AdminCicli form)
+        {
+            return form.Trova<DataGridView>("lista_articoli").Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["Cod"].Value).ToArray();
+        }
+
         public static T Trova<T>(this Control padre, string nome) where T : Control
         {
             return (T)padre.Controls.Find(nome, true).Single();

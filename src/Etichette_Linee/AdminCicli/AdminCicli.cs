@@ -12,7 +12,7 @@ namespace AdminCicli
             #region instr
             private void lista_articoli_SelectionChanged(object sender, EventArgs e)
         {
-            if (lista_articoli.CurrentRow.Cells["cod"].Value == null) return; // sotto Mono la riga nuova è selezionata prima di avere i valori
+            if (lista_articoli.CurrentRow.Cells["cod"].Value == null) { BeginInvoke(new EventHandler(lista_articoli_SelectionChanged), sender, e); return; } // sotto Mono la riga nuova è selezionata prima di avere i valori: la mostro dopo
             codice_selezionato = lista_articoli.Rows[lista_articoli.CurrentRow.Index].Cells["codice"].Value.ToString();
             codice_principale = lista_articoli.Rows[lista_articoli.CurrentRow.Index].Cells["cod"].Value.ToString();
             if (codice_selezionato != "")
