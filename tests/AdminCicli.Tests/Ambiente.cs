@@ -82,10 +82,10 @@ namespace AdminCicli.Tests
             timer.Start();
         }
 
-        // Il bottone di un MessageBox con quel risultato
+        // La risposta a un MessageBox
         public static Action<Form> Premi(DialogResult risultato)
         {
-            return f => f.Controls.OfType<Button>().First(b => b.DialogResult == risultato).PerformClick();
+            return f => f.DialogResult = risultato;
         }
 
         public void Dispose()

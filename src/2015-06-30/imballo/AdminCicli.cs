@@ -112,6 +112,7 @@ namespace AdminCicli
         private void labelMouseDown(object sender, MouseEventArgs e)
         {
             Label lbl = sender as Label;
+            if (e.Button != MouseButtons.Left) return; // il tasto destro apre il menu PerCiclo
             lbl.DoDragDrop(lbl.Text, DragDropEffects.Copy);
             if (lbl.Name.Contains("1"))
             {
