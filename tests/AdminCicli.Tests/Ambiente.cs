@@ -74,7 +74,7 @@ namespace AdminCicli.Tests
                     FieldInfo testo = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                     Messaggi.Add(testo != null ? (string)testo.GetValue(f) : f.Text);
                     if (azioni.Count > 0)
-                        azioni.Dequeue()(f);
+                        f.BeginInvoke(azioni.Dequeue(), f);
                     else
                         f.Close();
                 }
