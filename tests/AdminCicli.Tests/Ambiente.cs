@@ -111,7 +111,13 @@ namespace AdminCicli.Tests
             lista.CurrentCell = lista.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["Cod"].Value == cod).Cells[0];
         }
 
-        public static string[] Codici(this AdminCicli form)
+        // Un metodo protetto On... del controllo, che alza il suo evento come farebbe l'utente
+        public static void Evento(this Control controllo, string metodo, EventArgs e)
+        {
+            controllo.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(controllo, new object[] { e });
+        }
+
+        public static string[] Codici(this Form form)
         {
             return form.Trova<DataGridView>("lista_articoli").Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["Cod"].Value).ToArray();
         }

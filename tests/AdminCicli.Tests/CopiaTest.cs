@@ -1,5 +1,4 @@
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -7,11 +6,6 @@ namespace AdminCicli.Tests
 {
     public class CopiaTest
     {
-        static string[] Codici(Form f)
-        {
-            return f.Trova<DataGridView>("lista_articoli").Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["Cod"].Value).ToArray();
-        }
-
         [Fact]
         public void CopiaSuCopiaIlCicloSugliArticoliSpuntatiDellUltimaRicerca()
         {
@@ -27,10 +21,10 @@ namespace AdminCicli.Tests
                     titolo = f.Text;
                     f.Trova<TextBox>("tbx_des").Text = "rip";
                     f.Trova<Button>("btn_cerca").PerformClick();
-                    filtrati = Codici(f);
+                    filtrati = f.Codici();
                     f.Trova<Button>("btn_cancellafiltro2").PerformClick();
-                    typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { new KeyEventArgs(Keys.F2) });
-                    tutti = Codici(f);
+                    f.Evento("OnKeyDown", new KeyEventArgs(Keys.F2));
+                    tutti = f.Codici();
                     f.Trova<Button>("btn_seltutti").PerformClick();
                     f.Trova<Button>("btn_selnessuno").PerformClick();
                     f.Trova<Button>("btn_seltutti").PerformClick();

@@ -9,11 +9,6 @@ namespace AdminCicli.Tests
 {
     public class FasiTest
     {
-        static void Evento(Control controllo, string metodo, System.EventArgs e)
-        {
-            controllo.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(controllo, new object[] { e });
-        }
-
         // Il clic destro: WM_CONTEXTMENU apre il menu della fase
         static void MenuDi(Label fase)
         {
@@ -40,13 +35,13 @@ namespace AdminCicli.Tests
                     viste.Add(Reparti(f));
                     f.Trova<TextBox>("tbx_des").Text = "lacc";
                     viste.Add(Reparti(f));
-                    Evento(f.Trova<DataGridView>("lista_rep"), "OnKeyDown", new KeyEventArgs(Keys.Enter));
+                    f.Trova<DataGridView>("lista_rep").Evento("OnKeyDown", new KeyEventArgs(Keys.Enter));
                 },
                 f =>
                 {
                     f.Trova<TextBox>("tbx_cod").Text = "02";
                     DataGridView lista = f.Trova<DataGridView>("lista_rep");
-                    Evento(lista, "OnCellMouseDoubleClick", new DataGridViewCellMouseEventArgs(0, 0, 1, 1, new MouseEventArgs(MouseButtons.Left, 2, 1, 1, 0)));
+                    lista.Evento("OnCellMouseDoubleClick", new DataGridViewCellMouseEventArgs(0, 0, 1, 1, new MouseEventArgs(MouseButtons.Left, 2, 1, 1, 0)));
                 },
                 f => f.Close()))
             {
@@ -73,7 +68,7 @@ namespace AdminCicli.Tests
             new Database();
             using (AdminCicli form = Controlli.Apri())
             using (Risposte risposte = new Risposte(
-                f => Evento(f.Trova<DataGridView>("lista_rep"), "OnKeyDown", new KeyEventArgs(Keys.Enter)),
+                f => f.Trova<DataGridView>("lista_rep").Evento("OnKeyDown", new KeyEventArgs(Keys.Enter)),
                 Risposte.Premi(DialogResult.OK)))
             {
                 Label fase = form.Trova<Label>("lbl_barra3");
@@ -113,9 +108,9 @@ namespace AdminCicli.Tests
                 Label prima = form.Trova<Label>("lbl_barra1");
                 DataObject testo = new DataObject(DataFormats.Text, "0301 FORATURA CNC");
                 DragEventArgs e = new DragEventArgs(testo, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.None);
-                Evento(prima, "OnDragEnter", e);
+                prima.Evento("OnDragEnter", e);
                 Assert.Equal(Color.Yellow, prima.BackColor);
-                Evento(prima, "OnDragDrop", e);
+                prima.Evento("OnDragDrop", e);
                 Assert.Equal("0301 FORATURA CNC", prima.Text);
                 Assert.Equal(Color.MediumVioletRed, prima.BackColor);
                 form.Close();

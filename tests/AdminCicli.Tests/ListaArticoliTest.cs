@@ -1,5 +1,4 @@
 using System.Drawing;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -32,7 +31,7 @@ namespace AdminCicli.Tests
                 form.Trova<Button>("btn_cerca").PerformClick();
                 Assert.Equal(new[] { "0100003" }, form.Codici());
                 form.Trova<TextBox>("tbx_des2").Text = "";
-                typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { new KeyEventArgs(Keys.F2) });
+                form.Evento("OnKeyDown", new KeyEventArgs(Keys.F2));
                 Assert.Equal(3, form.Codici().Length);
                 form.Close();
             }
