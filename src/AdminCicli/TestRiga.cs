@@ -87,6 +87,12 @@ namespace AdminCicli
 
         private void SimulaRiga(bool Laccato)
         {
+            int dim1, dim2, dim3;
+            if (!int.TryParse(tbx_diml.Text, out dim1) | !int.TryParse(tbx_dima.Text, out dim2) | !int.TryParse(tbx_dimp.Text, out dim3))
+            {
+                MessageBox.Show("Dimensioni Non Valide", "Avviso", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             // Cancello
             object oout = null;
             Modulo.Conn.Execute("Delete From Tordine Where Numero='999999'", out oout, 0);
@@ -154,10 +160,6 @@ namespace AdminCicli
             Modulo.Rs.Fields["dima"].Value = tbx_dima.Text;
             Modulo.Rs.Fields["dimp"].Value = tbx_dimp.Text;
             Modulo.Rs.Fields["matricola"].Value = "500000";
-            int dim1, dim2, dim3;
-            dim1 = Convert.ToInt32(tbx_diml.Text);
-            dim2 = Convert.ToInt32(tbx_dima.Text);
-            dim3 = Convert.ToInt32(tbx_dimp.Text);
             if (dim1 != diml | dim2 != dima | dim3 != dimp)
             {
                 Modulo.Rs.Fields["fm"].Value = "FM";

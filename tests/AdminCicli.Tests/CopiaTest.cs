@@ -30,8 +30,11 @@ namespace AdminCicli.Tests
                     f.Trova<Button>("btn_seltutti").PerformClick();
                     spunte = f.Trova<DataGridView>("lista_articoli").Rows.Cast<DataGridViewRow>().Select(r => (bool)r.Cells["Copia"].Value).ToArray();
                     f.Trova<Button>("btn_copia").PerformClick();
+                    f.Trova<Button>("btn_copia").PerformClick();
                     f.Close();
                 },
+                Risposte.Premi(DialogResult.Yes),
+                Risposte.Premi(DialogResult.OK),
                 Risposte.Premi(DialogResult.Yes),
                 Risposte.Premi(DialogResult.OK)))
             {
@@ -43,7 +46,8 @@ namespace AdminCicli.Tests
                 Assert.Equal(new[] { "0100003" }, filtrati);
                 Assert.Equal(new[] { "0100001", "0100002", "0100003" }, tutti);
                 Assert.Equal(new[] { true, true, true }, spunte);
-                Assert.Equal("Xlavorazioni Create:1" + System.Environment.NewLine + " Xlavorazione Aggiornate:1", risposte.Messaggi.Last());
+                Assert.Equal("Xlavorazioni Create:1" + System.Environment.NewLine + " Xlavorazione Aggiornate:1", risposte.Messaggi[2]);
+                Assert.Equal("Xlavorazioni Create:0" + System.Environment.NewLine + " Xlavorazione Aggiornate:2", risposte.Messaggi.Last());
                 Assert.Equal("0100001|FIANCHI|0101;|0201;0301;|0501\n0100002|FIANCHI|0101;|0201;0301;|0501\n0100003|FIANCHI|0101;|0201;0301;|0501",
                              db.Sql("3cad", "select Codice,Famiglie,Magazzino,DaPannello,PrelievoLaccato from XLavorazioni order by Codice"));
                 Assert.Equal("mario 01/12/2026", db.Sql("3cad", "select OperatoreData from XLavorazioni where Codice='0100002'"));

@@ -57,6 +57,16 @@ namespace AdminCicli.Tests
         }
 
         [Fact]
+        public void UnaMisuraNonInteraNonToccaLOrdineDiProva()
+        {
+            Database db = new Database();
+            Prova(db, "0100001", "btn_normale", f => f.Trova<TextBox>("tbx_diml").Text = "6x0");
+
+            Assert.Equal("VECCHIO", db.Sql("3cad", "select Cliente from Tordine"));
+            Assert.Equal("0", db.Sql("3cad", "select count(*) from Rordine"));
+        }
+
+        [Fact]
         public void ScriptSenzaLoScriptDiceScriptInesistente()
         {
             new Database();

@@ -94,6 +94,7 @@ namespace AdminCicli
                                 Modulo.Rsb.AddNew();
                                 copieesclusive = copieesclusive + 1;
                                 row.DefaultCellStyle.BackColor = Color.Aqua;
+                                row.Cells["codice"].Value = row.Cells["cod"].Value;
                             }
                             else
                                 numerorighe = numerorighe + 1;
