@@ -1,6 +1,7 @@
 using ADODB;
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Windows.Forms;
 
 namespace AdminCicli
@@ -9,7 +10,7 @@ namespace AdminCicli
     {
         private void CaricaReparti()
         {
-            const String provider = "Provider=SQLOLEDB;Data Source=srv-sql\\ECADPRO;Initial Catalog=EcadMaster;user id=sa;password=PASSWORD_PLACEHOLDER;";
+            String provider = ConfigurationManager.ConnectionStrings["EcadMaster"].ConnectionString;
             Modulo.sql = "Select * From Reparti";
             Modulo.Rs.Open(Modulo.sql, provider, CursorTypeEnum.adOpenDynamic, LockTypeEnum.adLockOptimistic);
             lista_reparti = new Dictionary<string, string>();
@@ -59,7 +60,7 @@ namespace AdminCicli
 
         private void CaricaPrelieviDaStampa()
         {
-            const String provider = "Provider=SQLOLEDB;Data Source=srv-sql;Initial Catalog=Logy;user id=sa;password=PASSWORD_PLACEHOLDER;";
+            String provider = ConfigurationManager.ConnectionStrings["Logy"].ConnectionString;
             Modulo.sql = "Select * From OrdineStampa";
             Modulo.Rs.Open(Modulo.sql, provider, CursorTypeEnum.adOpenDynamic, LockTypeEnum.adLockOptimistic);
             while (!Modulo.Rs.EOF)

@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.IO;
 using System.Windows.Forms;
 using System.Data.SqlClient;
@@ -18,12 +19,12 @@ namespace AdminCicli
         public static ADODB.Connection Conn = new ADODB.Connection();
         public static ADODB.Connection ConnB = new ADODB.Connection();
         public static ADODB.Connection ConnC = new ADODB.Connection();
-        public static string Connessione_Sql = "Provider=SQLOLEDB;Data Source=db-server.example;Initial Catalog=3cad;user id=sa;password=<password>;";
+        public static string Connessione_Sql = ConfigurationManager.ConnectionStrings["3cad"].ConnectionString;
         public static ADODB.Recordset Rs = new ADODB.Recordset();
         public static ADODB.Recordset Rsb = new ADODB.Recordset();
         public static ADODB.Recordset Rsc = new ADODB.Recordset();
         public static string sql = "";
-        public static string Stringa_Connessione_Database = "Provider=SQLOLEDB;Data Source=db-server.example;Initial Catalog=3cad;user id=sa;password=<password>;";
+        public static string Stringa_Connessione_Database = ConfigurationManager.ConnectionStrings["3cad"].ConnectionString;
         public static SqlConnection myConn;
 
 
