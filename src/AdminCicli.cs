@@ -65,7 +65,7 @@ namespace AdminCicli
             Modulo.Rs.Open(Modulo.sql, provider, CursorTypeEnum.adOpenDynamic, LockTypeEnum.adLockOptimistic);
             while (!Modulo.Rs.EOF)
             {
-                this.str_stampa += Modulo.Rs.Fields["reparto"].Value;
+                this.str_stampa += Modulo.Rs.Fields["reparto"].Value + ";";
                 Modulo.Rs.MoveNext();
             }
             Modulo.Rs.Close();

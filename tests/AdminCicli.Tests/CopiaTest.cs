@@ -57,6 +57,23 @@ namespace AdminCicli.Tests
         }
 
         [Fact]
+        public void CopiaSuSenzaUnaRicercaApreLaListaVuota()
+        {
+            new Database();
+            string[] prima = null, dopo = null;
+            using (AdminCicli form = Controlli.Apri())
+            using (new Risposte(f => { prima = f.Codici(); f.Trova<Button>("btn_cerca").PerformClick(); dopo = f.Codici(); f.Close(); }))
+            {
+                form.Seleziona("0100002");
+                form.Trova<Button>("btn_copiasu").PerformClick();
+
+                Assert.Empty(prima);
+                Assert.Equal(new[] { "0100001", "0100002", "0100003" }, dopo);
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void CopiaDaListaCopiaSuiCodiciLunghiTranneLOrigine()
         {
             Database db = new Database();

@@ -40,7 +40,7 @@ namespace AdminCicli.Tests
         [Fact]
         public void UnArticoloConCicloMostraLeFasiEIlPrimoPrelievoFuoriStampaViola()
         {
-            new Database();
+            new Database().Sql("Logy", "insert into OrdineStampa values ('0110')");
             using (AdminCicli form = Controlli.Apri())
             {
                 form.Seleziona("0100002");

@@ -172,6 +172,7 @@ namespace AdminCicli
             lista_articoli.Rows.Clear();
 
 
+            if (query_utilizzataB == "") return; // nessuna ricerca fatta con Cerca: la lista resta vuota
             Modulo.sql = query_utilizzataB;
             Modulo.Rs.Open(Modulo.sql, Modulo.Connessione_Sql, ADODB.CursorTypeEnum.adOpenDynamic, ADODB.LockTypeEnum.adLockOptimistic, -1);
           
