@@ -7,10 +7,7 @@ namespace AdminCicli
 {
     public partial class AdminCicli : Form
     {
-        #region t1
-        #region lista_selection
-            #region instr
-            private void lista_articoli_SelectionChanged(object sender, EventArgs e)
+        private void lista_articoli_SelectionChanged(object sender, EventArgs e)
         {
             if (lista_articoli.CurrentRow.Cells["cod"].Value == null) { BeginInvoke(new EventHandler(lista_articoli_SelectionChanged), sender, e); return; } // sotto Mono la riga nuova è selezionata prima di avere i valori: la mostro dopo
             codice_selezionato = lista_articoli.Rows[lista_articoli.CurrentRow.Index].Cells["codice"].Value.ToString();
@@ -87,8 +84,5 @@ namespace AdminCicli
                 }
             }
         }
-            #endregion
-            #endregion
-        #endregion
     }
 }
