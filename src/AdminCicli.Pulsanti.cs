@@ -103,13 +103,13 @@ namespace AdminCicli
 		//ELIMINA CICLO
 		void EliminaCiclo(string codice)
 		{
-			object out3;
+			object righe;
 			Command comando = new Command();
 			comando.ActiveConnection = Modulo.Conn;
 			comando.CommandText = "Delete From Xlavorazioni Where Codice = ?";
 			comando.CommandType = CommandTypeEnum.adCmdText;
 			comando.Parameters.Append(ParametroCodice(comando, codice));
-			comando.Execute(out out3, Type.Missing, -1);
+			comando.Execute(out righe, Type.Missing, -1);
 			lista_articoli.Select();
 			lista_articoli.Rows[lista_articoli.CurrentRow.Index].Cells["codice"].Value="";
 			lista_articoli.Rows[lista_articoli.CurrentRow.Index].DefaultCellStyle.BackColor=Color.White;
@@ -242,8 +242,8 @@ namespace AdminCicli
 		{
 				if (codice_principale !="")
 				{
-					CopiaSuLista testriga = new CopiaSuLista(codice_principale);
-					testriga.ShowDialog();
+					CopiaSuLista copialista = new CopiaSuLista(codice_principale);
+					copialista.ShowDialog();
 				}
 		}
 		

@@ -66,8 +66,8 @@ namespace AdminCicli
             Modulo.sql = "Select * From XLavorazioni Where Codice='" + (codiceprincipale ?? "").Replace("'", "''") + "'";
             Modulo.Rs.Open(Modulo.sql, Modulo.Connessione_Sql, ADODB.CursorTypeEnum.adOpenDynamic, ADODB.LockTypeEnum.adLockOptimistic, -1);
 
-            int copieesclusive = 0;
-            int numerorighe = 0;
+            int creati = 0;
+            int aggiornati = 0;
 
             DataGridViewCheckBoxCell cb;
             DialogResult r1 = MessageBox.Show("Attenzione Confermi La Copia Della Xlavorazione Del Codice: " +
@@ -92,12 +92,12 @@ namespace AdminCicli
                             if (row.Cells["codice"].Value.ToString() == "")
                             {
                                 Modulo.Rsb.AddNew();
-                                copieesclusive = copieesclusive + 1;
+                                creati = creati + 1;
                                 row.DefaultCellStyle.BackColor = Color.Aqua;
                                 row.Cells["codice"].Value = row.Cells["cod"].Value;
                             }
                             else
-                                numerorighe = numerorighe + 1;
+                                aggiornati = aggiornati + 1;
 
                             //inserisco il codice
                             Modulo.Rsb.Fields["codice"].Value = row.Cells["cod"].Value;
@@ -136,8 +136,8 @@ namespace AdminCicli
                     }
                 }
                 Modulo.Rs.Close();
-                MessageBox.Show("Xlavorazioni Create:" + copieesclusive + Environment.NewLine +
-                                " Xlavorazione Aggiornate:" + numerorighe, "Avviso", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show("Xlavorazioni Create:" + creati + Environment.NewLine +
+                                " Xlavorazione Aggiornate:" + aggiornati, "Avviso", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                 KeyPreview = true;
                 btn_cerca.Enabled = true;
@@ -365,7 +365,7 @@ namespace AdminCicli
             btn_cerca.Enabled = true;
         }
 
-        private void AdminCicli_KeyDown(object sender, KeyEventArgs e)
+        private void CopiaCicli_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.F2)
             {
@@ -692,7 +692,7 @@ namespace AdminCicli
             Name = "CopiaCicli";
             Text = "CopiaCicli";
             Load += CopiaCicli_Load;
-            KeyDown += AdminCicli_KeyDown;
+            KeyDown += CopiaCicli_KeyDown;
             ((ISupportInitialize)lista_articoli).EndInit();
             ResumeLayout(false);
             PerformLayout();

@@ -94,12 +94,12 @@ namespace AdminCicli
                 return;
             }
             // Cancello
-            object oout = null;
-            Modulo.Conn.Execute("Delete From Tordine Where Numero='999999'", out oout, 0);
-            oout = null;
-            Modulo.Conn.Execute("Delete From Rordine Where Numero='999999'", out oout, 0);
-            oout = null;
-            Modulo.Conn.Execute("Delete From Bordine Where Numero='999999'", out oout, 0);
+            object righe = null;
+            Modulo.Conn.Execute("Delete From Tordine Where Numero='999999'", out righe, 0);
+            righe = null;
+            Modulo.Conn.Execute("Delete From Rordine Where Numero='999999'", out righe, 0);
+            righe = null;
+            Modulo.Conn.Execute("Delete From Bordine Where Numero='999999'", out righe, 0);
             // inserisco la testata
             Modulo.sql = "Select * From Tordine Where Numero ='999999'";
             Modulo.Rs.Open(Modulo.sql, Modulo.Connessione_Sql, ADODB.CursorTypeEnum.adOpenDynamic, ADODB.LockTypeEnum.adLockOptimistic);
@@ -230,12 +230,12 @@ namespace AdminCicli
             psi.Arguments = "";
             Process.Start(psi);
             // Cancello
-            oout = null;
-            Modulo.Conn.Execute("Delete From Tordine Where Numero='999999'", out oout, 0);
-            oout = null;
-            Modulo.Conn.Execute("Delete From Rordine Where Numero='999999'", out oout, 0);
-            oout = null;
-            Modulo.Conn.Execute("Delete From Bordine Where Numero='999999'", out oout, 0);
+            righe = null;
+            Modulo.Conn.Execute("Delete From Tordine Where Numero='999999'", out righe, 0);
+            righe = null;
+            Modulo.Conn.Execute("Delete From Rordine Where Numero='999999'", out righe, 0);
+            righe = null;
+            Modulo.Conn.Execute("Delete From Bordine Where Numero='999999'", out righe, 0);
         }
     }
 }
