@@ -168,7 +168,7 @@ namespace AdminCicli
             RicercaReparti f = new RicercaReparti(lista_reparti, lista_reparti_prelievo, lista_reparti_taglio, lista_reparti_foratura, lista_reparti_bordatura, lista_reparti_etichetta);
             f.ShowDialog();
 
-            if (Modulo.RepartoSelezonato.ToString() != "")
+            if (Modulo.RepartoSelezonato != "")
             {
                 lbL.Text = Modulo.RepartoSelezonato;
             }
@@ -181,11 +181,11 @@ namespace AdminCicli
             RicercaReparti f = new RicercaReparti(lista_reparti, lista_reparti_prelievo, lista_reparti_taglio, lista_reparti_foratura, lista_reparti_bordatura, lista_reparti_etichetta);
             f.ShowDialog();
 
-            if (Modulo.RepartoSelezonato.ToString() != "")
+            if (Modulo.RepartoSelezonato != "")
             {
-                string nome_etichetta = "lbl_" + btn.Name.Replace("btn_c", "").ToString();
+                string nome_etichetta = "lbl_" + btn.Name.Replace("btn_c", "");
 
-                (this.Controls[nome_etichetta] as Label).Text = Modulo.RepartoSelezonato;
+                this.Controls[nome_etichetta].Text = Modulo.RepartoSelezonato;
 
                 if (nome_etichetta.Contains("1"))
                 {
@@ -206,7 +206,7 @@ namespace AdminCicli
         private void OnGenenicButtonClick(object sender, EventArgs e)
         {
             Label lbL = sender as Label;
-            MessageBox.Show(lbL.Name.ToString());
+            MessageBox.Show(lbL.Name);
         }
 
         private void button1_Click(object sender, EventArgs e)
@@ -223,7 +223,7 @@ namespace AdminCicli
             RicercaReparti f = new RicercaReparti(lista_reparti, lista_reparti_prelievo, lista_reparti_taglio, lista_reparti_foratura, lista_reparti_bordatura, lista_reparti_etichetta);
             f.ShowDialog();
 
-            if (Modulo.RepartoSelezonato.ToString() != "")
+            if (Modulo.RepartoSelezonato != "")
             {
                 sourceControl.Text = Modulo.RepartoSelezonato;
             }
@@ -235,7 +235,7 @@ namespace AdminCicli
             ContextMenuStrip owner = menuItem.Owner as ContextMenuStrip;
             Control sourceControl = owner.SourceControl;
 
-            MessageBox.Show(sourceControl.Name.ToString());
+            MessageBox.Show(sourceControl.Name);
             sourceControl.Text = "";
         }
 
@@ -274,14 +274,14 @@ namespace AdminCicli
         private void SvuotaEtichetta(object sender, EventArgs e)
         {
             Button btn = sender as Button;
-            string nome_etichetta = "lbl_" + btn.Name.Replace("btn_x", "").ToString();
-            (this.Controls[nome_etichetta] as Label).Text = "";
-            (this.Controls[nome_etichetta] as Label).BackColor = Color.White;
+            string nome_etichetta = "lbl_" + btn.Name.Replace("btn_x", "");
+            this.Controls[nome_etichetta].Text = "";
+            this.Controls[nome_etichetta].BackColor = Color.White;
         }
 
         private void PulisciForm()
         {
-            nbl_operatoredata.Text = Environment.UserName.ToString() + " " + DateTime.Now.ToShortDateString() + " " + DateTime.Now.ToShortTimeString();
+            nbl_operatoredata.Text = Environment.UserName + " " + DateTime.Now.ToShortDateString() + " " + DateTime.Now.ToShortTimeString();
             tbx_famiglia.Text = "";
             ckx_stampamagazzino.Checked = true;
             ckx_abilitascript.Checked = false;

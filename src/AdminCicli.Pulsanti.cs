@@ -13,7 +13,7 @@ namespace AdminCicli
 		string TraduciFase(string ciclo, int indice)
 		{
 			string[] parte;
-			parte = ciclo.Split(Convert.ToChar(";"));
+			parte = ciclo.Split(';');
 				
 				if (parte.Length>=indice && parte[indice-1]!="")
 				{
@@ -31,7 +31,7 @@ namespace AdminCicli
 			if (ciclo.Length > 0)
 			{
 				string[] parti;
-				parti = ciclo.Split(Convert.ToChar(" "));
+				parti = ciclo.Split(' ');
 				string stringa = parti[0] + ";";
 
 			return stringa;

@@ -69,7 +69,6 @@ namespace AdminCicli
             int creati = 0;
             int aggiornati = 0;
 
-            DataGridViewCheckBoxCell cb;
             DialogResult r1 = MessageBox.Show("Attenzione Confermi La Copia Della Xlavorazione Del Codice: " +
                                               codiceprincipale + " Su i Codici Selezionati ?", "Avviso",
                                               MessageBoxButtons.YesNo, MessageBoxIcon.Question);
@@ -78,8 +77,7 @@ namespace AdminCicli
                 foreach (DataGridViewRow row in lista_articoli.Rows)
                 {
                     //check memorizzato
-                    cb = (DataGridViewCheckBoxCell)row.Cells["copia"];
-                    if ((bool)cb.Value)
+                    if ((bool)row.Cells["copia"].Value)
                     {
                         //se codice della riga per la copia di selezionati è diverso dal codice principale
                         //faccio la copia

@@ -47,7 +47,7 @@ namespace AdminCicli
             lista_rep.Rows.Clear();
             foreach (var item in lista_reparti_b)
             {
-                lista_rep.Rows.Add(item.Key.ToString(), item.Value.ToString());
+                lista_rep.Rows.Add(item.Key, item.Value);
             }
             tbx_des.Select();
         }
@@ -62,7 +62,7 @@ namespace AdminCicli
                     lista_rep.Rows.Clear();
                     foreach (var item in selectedEntries)
                     {
-                        lista_rep.Rows.Add(item.Key.ToString(), item.Value.ToString());
+                        lista_rep.Rows.Add(item.Key, item.Value);
                     }
                 }
                 else
@@ -73,7 +73,7 @@ namespace AdminCicli
                         lista_rep.Rows.Clear();
                         foreach (var item in selectedEntries)
                         {
-                            lista_rep.Rows.Add(item.Key.ToString(), item.Value.ToString());
+                            lista_rep.Rows.Add(item.Key, item.Value);
                         }
                     }
                     else
@@ -84,7 +84,7 @@ namespace AdminCicli
                             lista_rep.Rows.Clear();
                             foreach (var item in selectedEntries)
                             {
-                                lista_rep.Rows.Add(item.Key.ToString(), item.Value.ToString());
+                                lista_rep.Rows.Add(item.Key, item.Value);
                             }
                         }
                         else
@@ -95,7 +95,7 @@ namespace AdminCicli
                                 lista_rep.Rows.Clear();
                                 foreach (var item in selectedEntries)
                                 {
-                                    lista_rep.Rows.Add(item.Key.ToString(), item.Value.ToString());
+                                    lista_rep.Rows.Add(item.Key, item.Value);
                                 }
                             }
                             else
@@ -106,7 +106,7 @@ namespace AdminCicli
                                     lista_rep.Rows.Clear();
                                     foreach (var item in selectedEntries)
                                     {
-                                        lista_rep.Rows.Add(item.Key.ToString(), item.Value.ToString());
+                                        lista_rep.Rows.Add(item.Key, item.Value);
                                     }
                                 }
                                 else
@@ -117,7 +117,7 @@ namespace AdminCicli
                                         lista_rep.Rows.Clear();
                                         foreach (var item in selectedEntries)
                                         {
-                                            lista_rep.Rows.Add(item.Key.ToString(), item.Value.ToString());
+                                            lista_rep.Rows.Add(item.Key, item.Value);
                                         }
                                     }
                                     else
@@ -126,7 +126,7 @@ namespace AdminCicli
                                         lista_rep.Rows.Clear();
                                         foreach (var item in selectedEntries)
                                         {
-                                            lista_rep.Rows.Add(item.Key.ToString(), item.Value.ToString());
+                                            lista_rep.Rows.Add(item.Key, item.Value);
                                         }
                                     }
                                 }
@@ -154,7 +154,7 @@ namespace AdminCicli
                 lista_rep.Rows.Clear();
                 foreach (var item in selectedEntries)
                 {
-                    lista_rep.Rows.Add(item.Key.ToString(), item.Value.ToString());
+                    lista_rep.Rows.Add(item.Key, item.Value);
                 }
             }
         }
@@ -167,7 +167,7 @@ namespace AdminCicli
                 lista_rep.Rows.Clear();
                 foreach (var item in selectedEntries)
                 {
-                    lista_rep.Rows.Add(item.Key.ToString(), item.Value.ToString());
+                    lista_rep.Rows.Add(item.Key, item.Value);
                 }
             }
         }
@@ -180,7 +180,7 @@ namespace AdminCicli
                 lista_rep.Rows.Clear();
                 foreach (var item in selectedEntries)
                 {
-                    lista_rep.Rows.Add(item.Key.ToString(), item.Value.ToString());
+                    lista_rep.Rows.Add(item.Key, item.Value);
                 }
             }
         }
@@ -193,7 +193,7 @@ namespace AdminCicli
                 lista_rep.Rows.Clear();
                 foreach (var item in selectedEntries)
                 {
-                    lista_rep.Rows.Add(item.Key.ToString(), item.Value.ToString());
+                    lista_rep.Rows.Add(item.Key, item.Value);
                 }
             }
         }
@@ -206,7 +206,7 @@ namespace AdminCicli
                 lista_rep.Rows.Clear();
                 foreach (var item in selectedEntries)
                 {
-                    lista_rep.Rows.Add(item.Key.ToString(), item.Value.ToString());
+                    lista_rep.Rows.Add(item.Key, item.Value);
                 }
             }
         }
@@ -219,7 +219,7 @@ namespace AdminCicli
                 lista_rep.Rows.Clear();
                 foreach (var item in selectedEntries)
                 {
-                    lista_rep.Rows.Add(item.Key.ToString(), item.Value.ToString());
+                    lista_rep.Rows.Add(item.Key, item.Value);
                 }
             }
         }
@@ -234,7 +234,7 @@ namespace AdminCicli
                     lista_rep.Rows.Clear();
                     foreach (var item in selectedEntries)
                     {
-                        lista_rep.Rows.Add(item.Key.ToString(), item.Value.ToString());
+                        lista_rep.Rows.Add(item.Key, item.Value);
                     }
                 }
                 else
@@ -245,7 +245,7 @@ namespace AdminCicli
                         lista_rep.Rows.Clear();
                         foreach (var item in selectedEntries)
                         {
-                            lista_rep.Rows.Add(item.Key.ToString(), item.Value.ToString());
+                            lista_rep.Rows.Add(item.Key, item.Value);
                         }
                     }
                     else
@@ -256,7 +256,7 @@ namespace AdminCicli
                             lista_rep.Rows.Clear();
                             foreach (var item in selectedEntries)
                             {
-                                lista_rep.Rows.Add(item.Key.ToString(), item.Value.ToString());
+                                lista_rep.Rows.Add(item.Key, item.Value);
                             }
                         }
                         else
@@ -267,7 +267,7 @@ namespace AdminCicli
                                 lista_rep.Rows.Clear();
                                 foreach (var item in selectedEntries)
                                 {
-                                    lista_rep.Rows.Add(item.Key.ToString(), item.Value.ToString());
+                                    lista_rep.Rows.Add(item.Key, item.Value);
                                 }
                             }
                             else
@@ -278,7 +278,7 @@ namespace AdminCicli
                                     lista_rep.Rows.Clear();
                                     foreach (var item in selectedEntries)
                                     {
-                                        lista_rep.Rows.Add(item.Key.ToString(), item.Value.ToString());
+                                        lista_rep.Rows.Add(item.Key, item.Value);
                                     }
                                 }
                                 else
@@ -289,7 +289,7 @@ namespace AdminCicli
                                         lista_rep.Rows.Clear();
                                         foreach (var item in selectedEntries)
                                         {
-                                            lista_rep.Rows.Add(item.Key.ToString(), item.Value.ToString());
+                                            lista_rep.Rows.Add(item.Key, item.Value);
                                         }
                                     }
                                     else
@@ -298,7 +298,7 @@ namespace AdminCicli
                                         lista_rep.Rows.Clear();
                                         foreach (var item in selectedEntries)
                                         {
-                                            lista_rep.Rows.Add(item.Key.ToString(), item.Value.ToString());
+                                            lista_rep.Rows.Add(item.Key, item.Value);
                                         }
                                     }
                                 }

@@ -37,35 +37,35 @@ namespace AdminCicli
             {
                 if (variante[0] != "")
                 {
-                    tbx_var1.Text = variante[0].ToString() + "=";
+                    tbx_var1.Text = variante[0] + "=";
                 }
             }
             if (variante.Length > 1)
             {
                 if (variante[1] != "")
                 {
-                    tbx_var2.Text = variante[1].ToString() + "=";
+                    tbx_var2.Text = variante[1] + "=";
                 }
             }
             if (variante.Length > 2)
             {
                 if (variante[2] != "")
                 {
-                    tbx_var3.Text = variante[2].ToString() + "=";
+                    tbx_var3.Text = variante[2] + "=";
                 }
             }
             if (variante.Length > 3)
             {
                 if (variante[3] != "")
                 {
-                    tbx_var4.Text = variante[3].ToString() + "=";
+                    tbx_var4.Text = variante[3] + "=";
                 }
             }
             if (variante.Length > 4)
             {
                 if (variante[4] != "")
                 {
-                    tbx_var5.Text = variante[4].ToString() + "=";
+                    tbx_var5.Text = variante[4] + "=";
                 }
             }
         }
@@ -94,11 +94,9 @@ namespace AdminCicli
                 return;
             }
             // Cancello
-            object righe = null;
+            object righe;
             Modulo.Conn.Execute("Delete From Tordine Where Numero='999999'", out righe, 0);
-            righe = null;
             Modulo.Conn.Execute("Delete From Rordine Where Numero='999999'", out righe, 0);
-            righe = null;
             Modulo.Conn.Execute("Delete From Bordine Where Numero='999999'", out righe, 0);
             // inserisco la testata
             Modulo.sql = "Select * From Tordine Where Numero ='999999'";
@@ -230,11 +228,8 @@ namespace AdminCicli
             psi.Arguments = "";
             Process.Start(psi);
             // Cancello
-            righe = null;
             Modulo.Conn.Execute("Delete From Tordine Where Numero='999999'", out righe, 0);
-            righe = null;
             Modulo.Conn.Execute("Delete From Rordine Where Numero='999999'", out righe, 0);
-            righe = null;
             Modulo.Conn.Execute("Delete From Bordine Where Numero='999999'", out righe, 0);
         }
     }

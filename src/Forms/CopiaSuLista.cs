@@ -17,7 +17,7 @@ namespace AdminCicli
         {
             this.Text = "Copia Cicli Da Codice " + codiceprincipale;
             tbx_lista.Text = "";
-            nbl_operatoredata.Text = Environment.UserName.ToString() + " " + DateTime.Now.ToShortDateString() + " " + DateTime.Now.ToShortTimeString();
+            nbl_operatoredata.Text = Environment.UserName + " " + DateTime.Now.ToShortDateString() + " " + DateTime.Now.ToShortTimeString();
         }
 
         private void btn_esci_Click(object sender, EventArgs e)
