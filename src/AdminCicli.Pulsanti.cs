@@ -61,42 +61,51 @@ namespace AdminCicli
 			comando.Parameters.Append(ParametroCodice(comando, codice_principale));
 
 			Modulo.Rs.Open(comando, Type.Missing, CursorTypeEnum.adOpenDynamic, LockTypeEnum.adLockOptimistic, -1);
-			if (tipo == "nuovo")
+			try
 			{
-				Modulo.Rs.AddNew();
+				if (tipo == "nuovo")
+				{
+					Modulo.Rs.AddNew();
+				}
+				Modulo.Rs.Fields["codice"].Value=codice_principale;
+				Modulo.Rs.Fields["famiglie"].Value=tbx_famiglia.Text;
+				Modulo.Rs.Fields["xtolleranza"].Value=tbx_tolleranzax.Text;
+				Modulo.Rs.Fields["ytolleranza"].Value=tbx_tolleranzay.Text;
+				Modulo.Rs.Fields["xtolleranzafm"].Value=tbx_tolleranzaxfm.Text;
+				Modulo.Rs.Fields["ytolleranzafm"].Value=tbx_tolleranzayfm.Text;
+			
+				Modulo.Rs.Fields["stampamagazzino"].Value=ckx_stampamagazzino.Checked;
+				Modulo.Rs.Fields["semprefm"].Value=ckx_semprefm.Checked;
+			
+				Modulo.Rs.Fields["magazzino"].Value = CodificaCiclo(lbl_mag1.Text) + CodificaCiclo(lbl_mag2.Text) + CodificaCiclo(lbl_mag3.Text) + CodificaCiclo(lbl_mag4.Text) + CodificaCiclo(lbl_mag5.Text);
+				Modulo.Rs.Fields["magazzinofm"].Value = CodificaCiclo(lbl_magfm1.Text)+CodificaCiclo(lbl_magfm2.Text)+CodificaCiclo(lbl_magfm3.Text)+CodificaCiclo(lbl_magfm4.Text)+CodificaCiclo(lbl_magfm5.Text)+CodificaCiclo(lbl_magfm6.Text);
+
+				Modulo.Rs.Fields["dabarra"].Value = CodificaCiclo(lbl_barra1.Text)+CodificaCiclo(lbl_barra2.Text)+CodificaCiclo(lbl_barra3.Text)+CodificaCiclo(lbl_barra4.Text)+CodificaCiclo(lbl_barra5.Text)+CodificaCiclo(lbl_barra6.Text);
+				Modulo.Rs.Fields["dapannello"].Value = CodificaCiclo(lbl_pannello1.Text)+CodificaCiclo(lbl_pannello2.Text)+CodificaCiclo(lbl_pannello3.Text)+CodificaCiclo(lbl_pannello4.Text)+CodificaCiclo(lbl_pannello5.Text)+CodificaCiclo(lbl_pannello6.Text);
+				Modulo.Rs.Fields["xpannello"].Value=tbx_pannellox.Text;
+				Modulo.Rs.Fields["ypannello"].Value=tbx_pannelloy.Text;
+				Modulo.Rs.Fields["zpannello"].Value=tbx_pannelloz.Text;
+				Modulo.Rs.Fields["abilitascript"].Value=ckx_abilitascript.Checked;
+				Modulo.Rs.Fields["ciclofisso"].Value=ckx_ciclofisso.Checked;
+				Modulo.Rs.Fields["script"].Value=tbx_script.Text;
+				Modulo.Rs.Fields["note"].Value=tbx_note.Text;
+				Modulo.Rs.Fields["orientamento"].Value=cbx_orientamento.Text;
+				Modulo.Rs.Fields["ordinecerca"].Value=cbx_ordinericerca.Text;
+				Modulo.Rs.Fields["laccodal"].Value=cbx_laccodal.Text;
+				Modulo.Rs.Fields["prelievolaccato"].Value=cbx_prelievolaccato.Text.Substring(0,4) ;
+
+				Modulo.Rs.Fields["desagg"].Value=tbx_desagg.Text;
+
+				Modulo.Rs.Fields["operatoredata"].Value=nbl_operatoredata.Text;
+
+				Modulo.Rs.Update();
 			}
-			Modulo.Rs.Fields["codice"].Value=codice_principale;
-			Modulo.Rs.Fields["famiglie"].Value=tbx_famiglia.Text;
-			Modulo.Rs.Fields["xtolleranza"].Value=tbx_tolleranzax.Text;
-			Modulo.Rs.Fields["ytolleranza"].Value=tbx_tolleranzay.Text;
-			Modulo.Rs.Fields["xtolleranzafm"].Value=tbx_tolleranzaxfm.Text;
-			Modulo.Rs.Fields["ytolleranzafm"].Value=tbx_tolleranzayfm.Text;
-			
-			Modulo.Rs.Fields["stampamagazzino"].Value=ckx_stampamagazzino.Checked;
-			Modulo.Rs.Fields["semprefm"].Value=ckx_semprefm.Checked;
-			
-			Modulo.Rs.Fields["magazzino"].Value = CodificaCiclo(lbl_mag1.Text) + CodificaCiclo(lbl_mag2.Text) + CodificaCiclo(lbl_mag3.Text) + CodificaCiclo(lbl_mag4.Text) + CodificaCiclo(lbl_mag5.Text);
-			Modulo.Rs.Fields["magazzinofm"].Value = CodificaCiclo(lbl_magfm1.Text)+CodificaCiclo(lbl_magfm2.Text)+CodificaCiclo(lbl_magfm3.Text)+CodificaCiclo(lbl_magfm4.Text)+CodificaCiclo(lbl_magfm5.Text)+CodificaCiclo(lbl_magfm6.Text);
-
-			Modulo.Rs.Fields["dabarra"].Value = CodificaCiclo(lbl_barra1.Text)+CodificaCiclo(lbl_barra2.Text)+CodificaCiclo(lbl_barra3.Text)+CodificaCiclo(lbl_barra4.Text)+CodificaCiclo(lbl_barra5.Text)+CodificaCiclo(lbl_barra6.Text);
-			Modulo.Rs.Fields["dapannello"].Value = CodificaCiclo(lbl_pannello1.Text)+CodificaCiclo(lbl_pannello2.Text)+CodificaCiclo(lbl_pannello3.Text)+CodificaCiclo(lbl_pannello4.Text)+CodificaCiclo(lbl_pannello5.Text)+CodificaCiclo(lbl_pannello6.Text);
-			Modulo.Rs.Fields["xpannello"].Value=tbx_pannellox.Text;
-			Modulo.Rs.Fields["ypannello"].Value=tbx_pannelloy.Text;
-			Modulo.Rs.Fields["zpannello"].Value=tbx_pannelloz.Text;
-			Modulo.Rs.Fields["abilitascript"].Value=ckx_abilitascript.Checked;
-			Modulo.Rs.Fields["ciclofisso"].Value=ckx_ciclofisso.Checked;
-			Modulo.Rs.Fields["script"].Value=tbx_script.Text;
-			Modulo.Rs.Fields["note"].Value=tbx_note.Text;
-			Modulo.Rs.Fields["orientamento"].Value=cbx_orientamento.Text;
-			Modulo.Rs.Fields["ordinecerca"].Value=cbx_ordinericerca.Text;
-			Modulo.Rs.Fields["laccodal"].Value=cbx_laccodal.Text;
-			Modulo.Rs.Fields["prelievolaccato"].Value=cbx_prelievolaccato.Text.Substring(0,4) ;
-
-			Modulo.Rs.Fields["desagg"].Value=tbx_desagg.Text;
-
-			Modulo.Rs.Fields["operatoredata"].Value=nbl_operatoredata.Text;
-
-			Modulo.Rs.Update();
+			catch
+			{
+				Modulo.Rs.CancelUpdate();
+				Modulo.Rs.Close();
+				throw;
+			}
 			Modulo.Rs.Close();
 		}
 		
@@ -128,6 +137,10 @@ namespace AdminCicli
 					if (result == DialogResult.Yes)
 					{
 						SalvaCiclo("aggiorna");						
+					}
+					else
+					{
+						return;
 					}
 			}
 			else

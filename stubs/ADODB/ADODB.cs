@@ -128,6 +128,8 @@ namespace ADODB
 
         public void Open(object Source, object ActiveConnection, CursorTypeEnum CursorType, LockTypeEnum LockType, int Options = -1)
         {
+            if (cn != null)
+                throw new InvalidOperationException("Operazione non consentita se l'oggetto è aperto");
             Command comando = Source as Command;
             string sql = comando != null ? comando.CommandText : (string)Source;
             cn = Connection.Apri((string)(ActiveConnection as string ?? comando.ActiveConnection));
@@ -184,6 +186,19 @@ namespace ADODB
             if (cambiati.Count > 0)
                 Connection.Comando(cn, sql, valori).ExecuteNonQuery();
             riga.Letti = (object[])riga.Valori.Clone();
+            riga.Cambiati.Clear();
+        }
+
+        // Annulla le modifiche della riga corrente non ancora scritte: una riga di AddNew sparisce
+        public void CancelUpdate()
+        {
+            if (EOF)
+                return;
+            Riga riga = Corrente;
+            if (riga.Letti == null)
+                righe.Remove(riga);
+            else
+                riga.Valori = (object[])riga.Letti.Clone();
             riga.Cambiati.Clear();
         }
 

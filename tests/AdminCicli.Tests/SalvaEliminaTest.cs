@@ -44,15 +44,39 @@ namespace AdminCicli.Tests
         {
             Database db = new Database();
             using (AdminCicli form = Controlli.Apri())
-            using (Risposte risposte = new Risposte(Risposte.Premi(DialogResult.Yes), Risposte.Premi(DialogResult.OK)))
+            using (Risposte risposte = new Risposte(Risposte.Premi(DialogResult.No), Risposte.Premi(DialogResult.Yes), Risposte.Premi(DialogResult.OK)))
             {
                 form.Seleziona("0100002");
                 form.Trova<Button>("btn_xpannello2").PerformClick();
                 form.Trova<TextBox>("tbx_note").Text = "NUOVA";
                 form.Trova<Button>("btn_salva").PerformClick();
+                Assert.Single(risposte.Messaggi);
+                Assert.Equal("0201;0301;|", db.Sql("3cad", "select DaPannello,Note from XLavorazioni"));
 
-                Assert.StartsWith("Attenzione Il Codice Corrente Ha Già Un Ciclo", risposte.Messaggi[0]);
+                form.Trova<Button>("btn_salva").PerformClick();
+                Assert.StartsWith("Attenzione Il Codice Corrente Ha Già Un Ciclo", risposte.Messaggi[1]);
+                Assert.Equal("Ciclo Salvato", risposte.Messaggi[2]);
                 Assert.Equal("0201;|NUOVA|FIANCHI|1", db.Sql("3cad", "select DaPannello,Note,Famiglie,count(*) from XLavorazioni"));
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void UnSalvataggioNonRiuscitoNonBloccaIlSeguente()
+        {
+            Database db = new Database();
+            using (AdminCicli form = Controlli.Apri())
+            using (Risposte risposte = new Risposte(Risposte.Premi(DialogResult.OK)))
+            {
+                // un altro utente ha appena salvato il ciclo di 0100003, che la lista mostra ancora senza
+                db.Sql("3cad", "insert into XLavorazioni (Codice) values ('0100003')");
+                form.Seleziona("0100003");
+                Assert.ThrowsAny<System.Exception>(() => form.Trova<Button>("btn_salva").PerformClick());
+
+                form.Seleziona("0100001");
+                form.Trova<Button>("btn_salva").PerformClick();
+                Assert.Equal("Ciclo Salvato", risposte.Messaggi.Single());
+                Assert.Equal("0100001|0100002|0100003", db.Sql("3cad", "select group_concat(Codice, '|') from (select Codice from XLavorazioni order by Codice)"));
                 form.Close();
             }
         }
