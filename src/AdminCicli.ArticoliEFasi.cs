@@ -491,7 +491,7 @@ namespace AdminCicli
         {
             if (testo != "")
             {
-                string stp = testo.Substring(0, 4);
+                string stp = testo.PadRight(4).Substring(0, 4);
                 int index = str_stampa.IndexOf(stp);
                 if (index == -1)
                 {

@@ -321,7 +321,7 @@ namespace AdminCicli
 
         private void lista_rep_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            if (lista_rep.CurrentRow == null)
+            if (e.RowIndex < 0 || lista_rep.CurrentRow == null)
                 return;
             Modulo.RepartoSelezonato = lista_rep.Rows[lista_rep.CurrentRow.Index].Cells["codice"].Value.ToString() + " " + lista_rep.Rows[lista_rep.CurrentRow.Index].Cells["descrizione"].Value.ToString();
             Close();

@@ -139,7 +139,7 @@ namespace AdminCicli
             desver = lbl_des.Text + lbl_des2.Text;
             if (desver.Length > 40)
             {
-                Modulo.Rs.Fields["des"].Value = desver.Substring(0, 39);
+                Modulo.Rs.Fields["des"].Value = desver.Substring(0, 40);
             }
             else
             {

@@ -104,8 +104,11 @@ namespace AdminCicli
                 // Imposto e configuro la connessione
                 Cmd.Connection = myConn;
                 Cmd.CommandType = CommandType.Text;
-                // Eseguo la query e restituisco il numero di record trovati
-                return Cmd.ExecuteNonQuery();
+                // Eseguo la query e restituisco il numero di record trovati, poi chiudo la connessione
+                using (myConn)
+                {
+                    return Cmd.ExecuteNonQuery();
+                }
             }
             catch (Exception )
             {
@@ -196,7 +199,7 @@ namespace AdminCicli
                         errore = "Impossibile trovare il file " + NomeFile;
                     else
                         errore = "Impossibile eseguire l'operazione: accesso al file non consentito";
-                    return Convert.ToBoolean(errore);
+                    return false;
                 }
             }
             if (LunStr == 0)

@@ -43,7 +43,12 @@ namespace AdminCicli.Tests
                     DataGridView lista = f.Trova<DataGridView>("lista_rep");
                     lista.Evento("OnCellMouseDoubleClick", new DataGridViewCellMouseEventArgs(0, 0, 1, 1, new MouseEventArgs(MouseButtons.Left, 2, 1, 1, 0)));
                 },
-                f => f.Close()))
+                f =>
+                {
+                    // il doppio clic su un'intestazione non sceglie la riga corrente: .NET lo passa con RowIndex -1, Mono non lo alza
+                    f.GetType().GetMethod("lista_rep_CellMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { f.Trova<DataGridView>("lista_rep"), new DataGridViewCellMouseEventArgs(0, -1, 1, 1, new MouseEventArgs(MouseButtons.Left, 2, 1, 1, 0)) });
+                    f.Close();
+                }))
             {
                 form.Trova<Button>("btn_cmag1").PerformClick();
                 Assert.Equal(new[] { "0101", "0201", "0301", "0501" }, viste[0]);
@@ -112,6 +117,11 @@ namespace AdminCicli.Tests
                 Assert.Equal(Color.Yellow, prima.BackColor);
                 prima.Evento("OnDragDrop", e);
                 Assert.Equal("0301 FORATURA CNC", prima.Text);
+                Assert.Equal(Color.MediumVioletRed, prima.BackColor);
+
+                // un testo più corto di un codice, trascinato da un altro programma
+                prima.Evento("OnDragDrop", new DragEventArgs(new DataObject(DataFormats.Text, "ab"), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.None));
+                Assert.Equal("ab", prima.Text);
                 Assert.Equal(Color.MediumVioletRed, prima.BackColor);
                 form.Close();
             }

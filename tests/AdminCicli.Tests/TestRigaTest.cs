@@ -52,7 +52,7 @@ namespace AdminCicli.Tests
             Prova(db, "0100003", "btn_laccato", f => { });
 
             Assert.Equal("TEST||XXXXC", db.Sql("3cad", "select Cliente,Carico,Commessa from Tordine"));
-            Assert.Equal("ANTA SCORREVOLE ECOLEGNO MATRICEOLMO NA|", db.Sql("3cad", "select Des,FM from Rordine"));
+            Assert.Equal("ANTA SCORREVOLE ECOLEGNO MATRICEOLMO NAT|", db.Sql("3cad", "select Des,FM from Rordine"));
             Assert.Equal("XXXXC", db.Sql("3cad", "select Carico from Bordine"));
         }
 
