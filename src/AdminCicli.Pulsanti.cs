@@ -103,10 +103,12 @@ namespace AdminCicli
 			catch
 			{
 				Modulo.Rs.CancelUpdate();
-				Modulo.Rs.Close();
 				throw;
 			}
-			Modulo.Rs.Close();
+			finally
+			{
+				Modulo.Rs.Close();
+			}
 		}
 		
 		//ELIMINA CICLO
